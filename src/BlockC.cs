@@ -1,0 +1,28 @@
+using UnityEngine;
+
+public class BlockC : ItemBaseController {
+	private bool isMusic;
+
+	//------------------------------
+	public override void AwakeInit() {
+		Flag = 5;	
+	}
+
+	public override void Frame() {
+		if(counter > 0)
+			counter--;
+		base.Frame();
+	}
+
+    /// <summary>
+    /// Retriggering inside the 9-frame window only restarts the countdown, so a held note plays the
+    /// animation and sound once.
+    /// </summary>
+    public override void PlayMusic(int num) {
+		if(counter == 0) {
+            Anim.SetTrigger("Music");
+            Ex.AudioPlayer().Play("MusicPlayer", num);
+        }
+		counter = 9;
+    }
+}

@@ -1,0 +1,60 @@
+using UnityEngine;
+
+public class ElectricHeaterC : ItemBaseController {
+	private int layerMask = (1 << 14) + (1 << 13) + (1 << 8);
+
+	//------------------------------
+	public override void AwakeInit() {
+		Flag = 13;
+	}
+
+	public override void Frame() {
+		switch(State) {
+			case 0:
+				if(CheckElectric()) {
+					counter = 0;
+					State = 1;
+				}
+				break;
+			case 1:
+				counter++;
+				if(counter == 20) {
+					State = 2;
+					Anim.SetInteger("State", 1);
+				}
+				break;
+			default:
+				if(CheckElectric()) {
+					SendHeat();
+				}else {
+					Anim.SetInteger("State", 0);
+					State = 0;
+				}
+				break;
+		}
+		base.Frame();
+	}
+
+	/// <summary>
+	/// Heats the item above; left and right neighbours get fire with the side it comes from, -1 or
+	/// 1.
+	/// </summary>
+	public void SendHeat() {
+		RaycastHit2D raycastHit2D = Physics2D.Raycast(transform.position + Vector3.up * 0.5f, Vector2.up, 0.5f, layerMask);
+		if(raycastHit2D.collider != null) {
+			ItemBaseController IBC = raycastHit2D.collider.GetComponent<ItemBaseController>();
+			IBC.AbsorHeat();
+		}
+		RaycastHit2D raycastHit2D1 = Physics2D.Raycast(transform.position + Vector3.left * 0.5f, -Vector2.right , 0.5f, layerMask);
+		if(raycastHit2D1.collider != null) {
+			ItemBaseController IBC = raycastHit2D1.collider.GetComponent<ItemBaseController>();
+			// A cannon fires only when this side value equals its direction.
+			IBC.GetFire(-1);
+		}
+		RaycastHit2D raycastHit2D2 = Physics2D.Raycast(transform.position + Vector3.right * 0.5f, Vector2.right, 0.5f, layerMask);
+		if(raycastHit2D2.collider != null) {
+			ItemBaseController IBC = raycastHit2D2.collider.GetComponent<ItemBaseController>();
+			IBC.GetFire(1);
+		}
+	}
+}

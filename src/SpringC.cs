@@ -1,0 +1,68 @@
+using UnityEngine;
+
+/// <summary>
+/// Flips items that touch it on the left or right side.
+/// </summary>
+public class SpringC : ItemBaseController
+{
+    int layerMask = 0x6000;
+    
+    public override void AwakeInit()
+    {
+        Flag = (int)ItemFlag.FlagSpringMachine;        
+    }
+
+    public override void Frame()
+    {
+        if (State == 0)
+        {
+            if (CheckSpring())
+            {
+                State = 1;
+                counter = 0;
+                // The sound plays only when a flip starts; the extra checks in the following 8
+                // frames stay silent.
+                Ex.AudioPlayer().Play("Spring",1);
+            }
+            
+        }
+        else
+        {
+            CheckSpring();
+            counter++;
+            if (counter > 8)
+            {
+                State = 0;
+            }
+            
+        }
+        base.Frame();
+    }
+
+    public bool CheckSpring()
+    {
+        bool fired = false;
+        
+        Collider2D ccc =Physics2D.OverlapPoint(transform.position + Vector3.left * RayOffset,layerMask);
+        if(ccc != null)
+        {
+            ItemBaseController ibc = ccc.GetComponent<ItemBaseController>();
+            // The right-hand check is written so that it runs even after the left one has fired,
+            // since it is a side effect.
+            fired = fired || ibc.Springed(1);
+        }
+        Collider2D ccc2 = Physics2D.OverlapPoint(transform.position + Vector3.right * RayOffset,layerMask);
+        if (ccc2!=null)
+        {
+            ItemBaseController ibc = ccc2.GetComponent<ItemBaseController>();
+            fired = ibc.Springed(-1) || fired;
+        }
+
+
+        if(fired)
+        {
+            Anim.SetTrigger("Spring");
+        }
+        return fired;
+    }
+}
