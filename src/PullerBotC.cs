@@ -13,7 +13,7 @@ public class PullerBotC : ItemBaseController
     int layerMask = 0x2000;
     public override void AwakeInit()
     {
-        Flag = (int)ItemFlag.FlagPullerBot;
+        Flag = (int)ItemFlag.PullerBot;
 
         Direction = Vector3.left;
 

@@ -9,7 +9,7 @@ public class PushBotC : ItemBaseController
     int layerMask = 0x6000;//SteamDetector,SteamMachine
     public override void AwakeInit()
     {
-        Flag = (int)ItemFlag.FlagPushBot;
+        Flag = (int)ItemFlag.PushBot;
         
         Direction = Vector3.left;
 

@@ -9,7 +9,7 @@ public class RotatingToolC : ItemBaseController
     
     public override void AwakeInit()
     {
-        Flag = (int)ItemFlag.FlagReversingMachine;        
+        Flag = (int)ItemFlag.RotatingTool;        
 
     }
 

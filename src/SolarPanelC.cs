@@ -7,7 +7,7 @@ public class SolarPanelC : ItemBaseController
 {
     public override void AwakeInit()
     {        
-        Flag = (int)ItemFlag.FlagSolarPanel;
+        Flag = (int)ItemFlag.SolarPanel;
     }
 
     bool isLight;

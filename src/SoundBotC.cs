@@ -12,7 +12,7 @@ public class SoundBotC : ItemBaseController
 
     public override void AwakeInit()
     {
-        Flag =(int)ItemFlag.FlagSoundListeningRobot;       
+        Flag =(int)ItemFlag.SoundBot;       
     }
     public override void Frame()
     {

@@ -9,7 +9,7 @@ public class SpringC : ItemBaseController
     
     public override void AwakeInit()
     {
-        Flag = (int)ItemFlag.FlagSpringMachine;        
+        Flag = (int)ItemFlag.Spring;        
     }
 
     public override void Frame()

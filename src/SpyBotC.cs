@@ -17,7 +17,7 @@ public class SpyBotC : ItemBaseController
 
     public override void AwakeInit()
     {
-        Flag = (int)ItemFlag.FlagSpyBot;
+        Flag = (int)ItemFlag.SpyBot;
 
         itemPrefabs = GameObject.Find("ItemPrefabsParent").GetComponent<ItemPrefabs>();
 

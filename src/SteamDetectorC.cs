@@ -10,7 +10,7 @@ public class SteamDetectorC : ItemBaseController
     bool steamy;//증기 탐지기에 증기가 닿았는 지
     public override void AwakeInit()
     {
-        Flag = (int)ItemFlag.FlagSteamDetector;
+        Flag = (int)ItemFlag.SteamDetector;
 
     }
 

@@ -7,7 +7,7 @@ public class TargetC : ItemBaseController
 {
     public override void AwakeInit()
     {
-        Flag = (int)ItemFlag.FlagTargetItem;
+        Flag = (int)ItemFlag.Target;
     }
     public override void Frame()
     {

@@ -10,7 +10,7 @@ public class KettleFullOfWaterC : ItemBaseController {
 		private bool Heat;
 		public GameObject Kettle;
 		public override void AwakeInit () {
-				Flag = (int)bn.KettleFullOfWater;
+				Flag = (int)ItemFlag.KettleFullOfWater;
 				Direction = Vector3.left;
 				ReceiveRotation = true;
 				itemPrefabs = GameObject.Find ("ItemPrefabsParent").GetComponent<ItemPrefabs> ();

@@ -17,7 +17,7 @@ public class LaserDeviceC : ItemBaseController {
 		List<Vector3> linePosList = new List<Vector3>();
 		private Vector3 lastDir = Vector3.zero;
 		public override void AwakeInit () {
-				Flag = (int)bn.LaserDevice;
+				Flag = (int)ItemFlag.LaserDevice;
 				Direction = Vector3.left;
 				ReceiveRotation = true;
 		}

@@ -8,7 +8,7 @@ public class LaserFeederC : ItemBaseController {
 		private bool laser;
 		private bool isLaser;
 		public override void AwakeInit () {
-				Flag = (int)bn.LaserFeeder;
+				Flag = (int)ItemFlag.LaserFeeder;
 		}
 
 		public override void Frame () {

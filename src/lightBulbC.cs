@@ -7,7 +7,7 @@ public class LightBulbC : ItemBaseController {
 		private int switcher;
 		private int layerMask = (1 << 8) + (1 << 13) + (1 << 14);
 		public override void AwakeInit () {
-				Flag = (int)bn.LightBulb;
+				Flag = (int)ItemFlag.LightBulb;
 		}
 		public override void Frame () {
 				switch (State) {

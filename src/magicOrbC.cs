@@ -5,7 +5,7 @@ using UnityEngine;
 /// </summary>
 public class MagicOrbC : ItemBaseController {
 		public override void AwakeInit () {
-				Flag = (int)bn.MagicOrb;
+				Flag = (int)ItemFlag.MagicOrb;
 		}
 		public override void Frame () {
 				switch (State) {

@@ -5,7 +5,7 @@ using UnityEngine;
 /// </summary>
 public class MainPowerSupplyC : ItemBaseController {
 		public override void AwakeInit () {
-				Flag = (int)bn.MainPowerSupply;
+				Flag = (int)ItemFlag.MainPowerSupply;
 		}
 		public override void Touch () {
 				base.Touch ();

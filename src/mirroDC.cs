@@ -6,6 +6,6 @@ using UnityEngine;
 public class MirroDC : ItemBaseController {
 		public override void AwakeInit () {
 				ReceiveRotation = true;
-				Flag = (int)bn.MirrorD;
+				Flag = (int)ItemFlag.MirrorD;
 		}
 }

@@ -5,7 +5,7 @@ using UnityEngine;
 /// </summary>
 public class MirrorUC : ItemBaseController {
 		public override void AwakeInit () {
-				Flag = (int)bn.MirrorU;
+				Flag = (int)ItemFlag.MirrorU;
 				ReceiveRotation = true;
 		}
 }

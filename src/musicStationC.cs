@@ -7,7 +7,7 @@ public class MusicStationC : ItemBaseController {
 		private ItemPrefabs itemPrefabs;
 		private int layerMask = (1 << 13) + (1 << 14);
 		public override void AwakeInit () {
-				Flag = (int)bn.MusicStation;
+				Flag = (int)ItemFlag.MusicStation;
 				ReceiveRotation = true;
 				itemPrefabs = GameObject.Find ("ItemPrefabsParent").GetComponent<ItemPrefabs> ();
 		}

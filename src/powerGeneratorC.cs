@@ -9,7 +9,7 @@ public class PowerGeneratorC : ItemBaseController {
 		private bool Air;
 		private bool Water;
 		public override void AwakeInit () {
-				Flag = (int)bn.PowerGenerator;
+				Flag = (int)ItemFlag.PowerGenerator;
 		}
 
 		public override void FeelTheAir (float num = 0) {
