@@ -22,6 +22,7 @@ public class LevelPanelController : MonoBehaviour
     public GameObject ToastPanel;
     public Text LvTitle;
     public Text LvHint;
+    public LevelInfoController LevelInfo;
     // Use this for initialization
     void Awake()
     {
@@ -97,6 +98,7 @@ public class LevelPanelController : MonoBehaviour
             return;
         }
         SelectLvInt = lbc.levelInt;
+        LevelInfo.ChangeLevel(SelectLvInt, lbc.levelTitle, 0);
         LvTitle.text = Language.LevelTitle[SelectLvInt];
         LvHint.text = Language.LevelHint[SelectLvInt];
         ToastPanel.SetActive(true);
