@@ -166,6 +166,7 @@ public class GamePlayer
         {
             if (!panel.gameObject.activeInHierarchy) continue;
             w.Write(panel.name);
+            if (panel.GetComponent<LogoController>() != null) w.Write(" turned " + Mathf.RoundToInt(panel.rotation.eulerAngles.z));
             Texts(panel, w);
             w.WriteLine();
             if (panel.name == "LevelPanel") LevelMap(panel.GetComponent<LevelPanelController>(), w);
