@@ -259,7 +259,7 @@ namespace UnityEngine
                 {
                     bool engine = t.Assembly == engineAssembly;
                     bool serialized = f.IsPublic || f.IsDefined(typeof(SerializeField));
-                    if ((!engine && !serialized) || (f.Attributes & FieldAttributes.NotSerialized) != 0 || f.IsInitOnly && !engine) continue;
+                    if ((!engine && !serialized) || f.IsInitOnly && !engine) continue;
                     object value = f.GetValue(from);
                     if (TryCopyValue(value, f.FieldType, map, out object copied)) f.SetValue(to, copied);
                 }
