@@ -262,13 +262,13 @@ public class Scene
         {
             string name = script.Key.ToString();
             GameObject go = new GameObject(name) { layer = DeviceLayer };
-            go.AddComponent<BoxCollider2D>().size = new Vector2(0.9f, 0.9f);
+            go.AddComponent<BoxCollider2D>().size = new Vector2(0.99f, 0.99f);
             go.AddComponent<Animator>();
             go.AddComponent<SpriteRenderer>().sprite = GetSprite(name);
             string laserName = name == "MirrorD" || name == "MirrorU" || name == "LaserFeeder" ? name : "Body";
             GameObject seen = Child(go.transform, laserName);
             seen.layer = LaserLayer;
-            seen.AddComponent<BoxCollider2D>().size = new Vector2(0.9f, 0.9f);
+            seen.AddComponent<BoxCollider2D>().size = new Vector2(0.99f, 0.99f);
             Component c = Add(go, script.Value);
             switch (script.Key)
             {
