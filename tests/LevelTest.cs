@@ -113,4 +113,27 @@ public class LevelTest
         Assert.True(Active("GamePanel"));
         Assert.Equal("A13", Game.Cell(Game.Item(ItemFlag.ElectricFan)));
     }
+
+    /// <summary>Level 10: the Spy Bot at F4 turns into a Ball Dropper whose ball bombs the Block at F8.</summary>
+    [Fact]
+    public void PowerOffPutsBackBombedAndTransformedDevicesAndClearsWhatTheRunMade()
+    {
+        Game game = new Game("click EN");
+        PlayerPrefs.SetInt("UnlockLevel", 10);
+        game.Run("click PLAY", "click 10", "click Play", "drag A13 F4", "tap B2", "wait 150");
+        ItemBaseController spy = Game.Item(ItemFlag.SpyBot) ?? LevelEx.DeadList.First(i => i.GetItemFlag() == ItemFlag.SpyBot);
+        ItemBaseController block = LevelEx.DeadList.Single(i => i.GetItemFlag() == ItemFlag.Block);
+        Assert.False(spy.IsAlive());
+        Assert.Contains("F4 BallDropper state 2", game.Show());
+
+        game.Run("tap B2", "wait 1");
+        Assert.True(spy.IsAlive() && block.IsAlive());
+        Assert.Equal("F4", Game.Cell(spy));
+        Assert.Equal("F8", Game.Cell(block));
+        Assert.Equal(7, LevelEx.ItemList.Distinct().Count());
+        Assert.Equal(7, LevelEx.ItemList.Count);
+        Assert.DoesNotContain("F4 BallDropper", game.Show());
+        Assert.Empty(LevelEx.BallList);
+        Assert.DoesNotContain(Engine.SceneObjects, g => g.name == "Ball(Clone)");
+    }
 }
