@@ -34,5 +34,11 @@ public class LevelsTest
             Assert.Null(LevelEx.GameParent);
             Assert.Equal(Math.Min(level + 1, 40), Ex.ulLevel);
         }
+        if (scripts.Length == 40)
+        {
+            string map = game.Show();
+            for (int level = 1; level <= 40; level++) Assert.Contains(" " + level + ":done", map);
+            Assert.Contains("lines: 38 lit, 0 unlit", map);
+        }
     }
 }
