@@ -162,7 +162,7 @@ public class GamePlayer
     {
         StringWriter w = new StringWriter();
         GameObject canvas = GameObject.Find("GameCanvas");
-        foreach (Transform panel in canvas.transform.Cast())
+        foreach (Transform panel in canvas.transform.Children())
         {
             if (!panel.gameObject.activeInHierarchy) continue;
             w.Write(panel.name);
@@ -187,7 +187,7 @@ public class GamePlayer
     /// <summary>Texts and buttons under a panel, in order; the level map and toast apart.</summary>
     static void Texts(Transform t, TextWriter w)
     {
-        foreach (Transform child in t.Cast())
+        foreach (Transform child in t.Children())
         {
             GameObject go = child.gameObject;
             if (!go.activeInHierarchy || go.name == "ShowPanel" || go.name == "ToastPanel") continue;
@@ -211,8 +211,8 @@ public class GamePlayer
         List<string> lit = new List<string>();
         foreach (GameObject page in lpc.PageList)
         {
-            foreach (Transform line in page.transform.FindChild("LineParent").Cast())
-                lit.Add(line.GetComponent<Image>().sprite.name.EndsWith("Lit") && !line.GetComponent<Image>().sprite.name.EndsWith("Unlit") ? "lit" : "unlit");
+            foreach (Transform line in page.transform.FindChild("LineParent").Children())
+                lit.Add(line.GetComponent<Image>().sprite.name.EndsWith("Lit") ? "lit" : "unlit");
         }
         w.WriteLine("  lines: " + lit.Count(l => l == "lit") + " lit, " + lit.Count(l => l == "unlit") + " unlit");
     }
@@ -220,7 +220,7 @@ public class GamePlayer
     static void Level(TextWriter w)
     {
         w.WriteLine("level " + LevelEx.Num + " power " + (LevelEx.PowerState ? "on" : "off") + (LevelEx.MagicState ? " magic" : ""));
-        List<ItemBaseController> items = LevelEx.GameParent.transform.Cast()
+        List<ItemBaseController> items = LevelEx.GameParent.transform.Children()
             .Select(t => t.GetComponent<ItemBaseController>()).Where(i => i != null).ToList();
         foreach (ItemBaseController item in items.OrderBy(i => -i.transform.position.y > 12 ? 1 : 0)
             .ThenBy(i => Mathf.FloorToInt(-i.transform.position.y)).ThenBy(i => i.transform.position.x))
@@ -239,7 +239,7 @@ public class GamePlayer
 
 static class TransformExtensions
 {
-    public static IEnumerable<Transform> Cast(this Transform t)
+    public static IEnumerable<Transform> Children(this Transform t)
     {
         List<Transform> list = new List<Transform>();
         for (int i = 0; i < t.childCount; i++) list.Add(t.GetChild(i));
