@@ -34,5 +34,7 @@ public class Game
         return LevelEx.ItemList.FirstOrDefault(i => i != null && i.GetItemFlag() == flag);
     }
 
+    public static bool Active(string name) { return GameObject.Find(name) != null; }
+
     public static string Cell(ItemBaseController item) { return GamePlayer.CellName(item.transform.position); }
 }

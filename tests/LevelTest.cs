@@ -9,8 +9,6 @@ using Xunit;
 /// and the generator in the inventory at A13 and B13.</summary>
 public class LevelTest
 {
-    static bool Active(string name) { return GameObject.Find(name) != null; }
-
     static Game PlayLevel1() { return Game.AtMap().Run("click 1", "click Play"); }
 
     [Fact]
@@ -24,17 +22,17 @@ public class LevelTest
 
         game.Run("click 2");
         Assert.EndsWith("sound: Warning" + System.Environment.NewLine, game.Output.ToString());
-        Assert.False(Active("ToastPanel"));
+        Assert.False(Game.Active("ToastPanel"));
 
         game.Run("click 1", "wait 12");
         Assert.Equal("The Beginning", GameObject.Find("LvTitle").GetComponent<Text>().text);
         Assert.Equal(Language.LevelHint[1], GameObject.Find("LvHint").GetComponent<Text>().text);
         Assert.Equal("Level 01", GameObject.Find("LevelNumText").GetComponent<Text>().text);
         game.Run("click Cancel", "wait 12");
-        Assert.False(Active("ToastPanel"));
+        Assert.False(Game.Active("ToastPanel"));
         game.Run("click 1", "click Play");
-        Assert.True(Active("GamePanel"));
-        Assert.False(Active("LevelPanel"));
+        Assert.True(Game.Active("GamePanel"));
+        Assert.False(Game.Active("LevelPanel"));
         Assert.Equal(1, LevelEx.Num);
 
         Game later = new Game("click EN");
@@ -50,7 +48,7 @@ public class LevelTest
         game.Run("tap K3");
         Assert.Equal("Target", GameObject.Find("ItemName").GetComponent<Text>().text);
         game.Run("tap E8");
-        Assert.False(Active("ItemDialog"));
+        Assert.False(Game.Active("ItemDialog"));
 
         ItemBaseController fan = Game.Item(ItemFlag.ElectricFan), generator = Game.Item(ItemFlag.PowerGenerator);
         game.Run("drag A13 D3", "drag B13 K3");
@@ -110,7 +108,7 @@ public class LevelTest
 
         game.Run("drag A13 D3", "drag B13 H3", "tap B3", "wait 200", "click ReplayBtn");
         Assert.Equal(1, LevelEx.Num);
-        Assert.True(Active("GamePanel"));
+        Assert.True(Game.Active("GamePanel"));
         Assert.Equal("A13", Game.Cell(Game.Item(ItemFlag.ElectricFan)));
     }
 

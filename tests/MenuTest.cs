@@ -9,8 +9,6 @@ public class MenuTest
 {
     static string Text(string name) { return GameObject.Find(name).GetComponentInChildren<Text>().text; }
 
-    static bool Active(string name) { return GameObject.Find(name) != null; }
-
     [Fact]
     public void StartUpAsksTheLanguageOnceKeepsItAndAsksForARatingAtTheFifthStart()
     {
@@ -19,18 +17,18 @@ public class MenuTest
         try
         {
             GamePlayer first = new GamePlayer(TextWriter.Null, prefs);
-            Assert.True(Active("LanguagePanel"));
+            Assert.True(Game.Active("LanguagePanel"));
             Assert.Equal("PLAY", Text("PlayBtn"));
-            Assert.True(Active("ShopBtn"));
+            Assert.True(Game.Active("ShopBtn"));
             Assert.NotNull(BannerView.Showing);
             first.Run("click CN");
             first.Run("quit");
             for (int start = 2; start <= 5; start++)
             {
                 GamePlayer later = new GamePlayer(TextWriter.Null, prefs);
-                Assert.False(Active("LanguagePanel"));
+                Assert.False(Game.Active("LanguagePanel"));
                 Assert.Equal("开  始", Text("PlayBtn"));
-                Assert.Equal(start == 4, Active("RatePanel"));
+                Assert.Equal(start == 4, Game.Active("RatePanel"));
                 later.Run("quit");
             }
         }
@@ -48,7 +46,7 @@ public class MenuTest
         foreach (string code in Scene.LanguageCodes)
         {
             game.Run("click LanguageBtn", "click " + code);
-            Assert.False(Active("LanguagePanel"));
+            Assert.False(Game.Active("LanguagePanel"));
             foreach (TextLabel label in Engine.SceneObjects.Where(g => g.activeInHierarchy).Select(g => g.GetComponent<TextLabel>()).Where(l => l != null))
                 Assert.Equal(Language.Label[label.LabelInt], label.GetComponent<Text>().text);
             Assert.Equal(code, PlayerPrefs.GetString("LANGUAGEKEY"));
@@ -93,9 +91,9 @@ public class MenuTest
     public void EscapeOpensAndClosesTheExitPanelAndItsYesQuits()
     {
         Game game = new Game("click EN", "key escape");
-        Assert.True(Active("exitPanel"));
+        Assert.True(Game.Active("exitPanel"));
         game.Run("key escape");
-        Assert.False(Active("exitPanel"));
+        Assert.False(Game.Active("exitPanel"));
         game.Run("key escape", "click ExitYes");
         Assert.True(game.Player.Quit);
     }
@@ -104,19 +102,19 @@ public class MenuTest
     public void RatePanelsOkHidesIt()
     {
         Game game = new Game("click EN", "click RATE");
-        Assert.True(Active("RatePanel"));
+        Assert.True(Game.Active("RatePanel"));
         game.Run("click RateOK");
-        Assert.False(Active("RatePanel"));
+        Assert.False(Game.Active("RatePanel"));
     }
 
     [Fact]
     public void TheShopSellsNothingHereAndOnlyTheStoresCallbackUnlocks()
     {
         Game game = new Game("click EN", "click SHOP");
-        Assert.True(Active("payPanel"));
+        Assert.True(Game.Active("payPanel"));
         game.Run("click PayOK");
         Assert.False(Ex.isPay);
-        Assert.True(Active("ShopBtn"));
+        Assert.True(Game.Active("ShopBtn"));
 
         PlatformCallback callback = game.Player.Scene.Callback;
         callback.AndroidPayFail(Ex.SKU);
@@ -124,15 +122,15 @@ public class MenuTest
         callback.AndroidToast("支付失败！");
         Assert.Equal("Payment failed!", Text("Toast"));
         game.Run("wait 99");
-        Assert.True(Active("Toast"));
+        Assert.True(Game.Active("Toast"));
         game.Run("wait 1");
-        Assert.False(Active("Toast"));
+        Assert.False(Game.Active("Toast"));
 
         callback.AndroidPayDone(Ex.SKU);
         Assert.True(Ex.isPay);
         Assert.Equal(41, Ex.ulLevel);
         Assert.Null(BannerView.Showing);
-        Assert.False(Active("ShopBtn"));
+        Assert.False(Game.Active("ShopBtn"));
         game.Run("click PLAY");
         Assert.Contains("40:open", game.Show());
     }
