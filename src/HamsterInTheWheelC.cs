@@ -70,8 +70,8 @@ public class HamsterInTheWheelC : ItemBaseController {
 				}
 				break;
 			default:
-				// The first source to take a cell keeps its Source entry; other sources raise only
-				// the current.
+				// The first source to take a cell keeps it; a cell that current already reaches is
+				// left as it is, as the solar panel and steam detector do.
 				if((LevelEx.Source[Row, Col] != this)) { //배선의 경우 누가 맨 처음에 자리를 차지하느냐를 결정되므로 다음 조건처리를 해줌
 					if(LevelEx.Current[Row, Col] == 0) {
 						LevelEx.Current[Row, Col] = 3;

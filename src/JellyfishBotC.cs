@@ -97,7 +97,7 @@ public class JellyfishBotC : ItemBaseController {
 					JellyfishBotC jbc = rh.collider.GetComponent<JellyfishBotC>();
 					// A jellyfish already moving the same way within one unit lets this one skip
 					// one frame instead of blocking.
-					if((jbc.dirX == dirX &&(jbc.State == 2 || jbc.State == 3)) || (jbc.dirY == dirY && (jbc.State == 2 || jbc.State == 3))) {
+					if(jbc.dirX == dirX && jbc.dirY == dirY && (jbc.State == 2 || jbc.State == 3)) {
 						if(Vector2.Distance(transform.position, rh.collider.transform.position) <= 1) {
 							isMove = true;
 						}else {

@@ -2244,7 +2244,7 @@ public static class Language {
         LevelHint[27] = "primavera sin electricidad puede rebotar camión.";
 
         ///第二十八关
-        LevelHint[28] = "No se ponga nada (M, 12).";
+        LevelHint[28] = "No se ponga nada (F, 12).";
 
         ///第二十九关
         LevelHint[29] = "batería puede proporcionar alimentación a la broca.";

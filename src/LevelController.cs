@@ -336,7 +336,7 @@ public class LevelController : MonoBehaviour
                 isCompleted = false;
                 for (int w = 0; w < LevelEx.WireList.Count; w++)
                 {
-                    isCompleted = isCompleted || LevelEx.WireList[w].Frame();
+                    isCompleted = LevelEx.WireList[w].Frame() || isCompleted;
                 }
                 if (!isCompleted)
                 {

@@ -25,7 +25,7 @@ public class SpyBotC : ItemBaseController
         sc.findWireless = false;
         sc.FindDone = SetFindDone;
         // Prevents a search before power; state 1 clears it again when the search starts.
-        sc.isFindDone = false;
+        sc.isFindDone = true;
     }
     public override void Frame()
     {

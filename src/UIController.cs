@@ -90,6 +90,11 @@ public class UIController : MonoBehaviour
     void RequestInterstitial()
     {
         string adUnitId = "YOUR_INTERSTITIAL_AD_UNIT_ID";
+        // The previous interstitial is released before its replacement.
+        if (interstitial != null)
+        {
+            interstitial.Destroy();
+        }
         // Initialize an InterstitialAd.
         interstitial = new InterstitialAd(adUnitId);
         // Create an empty ad request.

@@ -108,6 +108,8 @@ public class KettleFullOfWaterC : ItemBaseController {
 										State = 0;
 										return;
 								}
+						} else {
+								counter = 0;
 						}
 						steamInt++;
 						// Steam every 7 frames; a tilted kettle emits from the spout lower down

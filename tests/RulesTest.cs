@@ -1,3 +1,4 @@
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -38,5 +39,31 @@ public class RulesTest
         Play(20, "drag A13 J5", "drag B13 E7", "drag D13 F10", "drag E13 H10", "drag F13 J9", "tap A1", "wait 600");
         Assert.NotNull(LevelEx.GameParent);
         Assert.Contains(LevelEx.DeadList, i => i.GetItemFlag() == ItemFlag.Target);
+    }
+
+    /// <summary>Level 33: two jellyfish side by side on the top row, set to swim at each other,
+    /// block each other and turn.</summary>
+    [Fact]
+    public void JellyfishSwimmingAtEachOtherBlockEachOther()
+    {
+        Game game = Play(33, "drag A13 J1", "drag B13 K1");
+        JellyfishBotC[] jellyfish = LevelEx.ItemList.OfType<JellyfishBotC>().Where(j => j.isGrid()).OrderBy(j => j.transform.position.x).ToArray();
+        jellyfish[0].dirX = 1;
+        game.Run("tap A1", "wait 40");
+        Assert.Equal(new[] { 0, 0 }, jellyfish.Select(j => j.dirX));
+    }
+
+    /// <summary>Level 5: the kettle at F9 keeps steaming while heat comes every other frame.</summary>
+    [Fact]
+    public void AKettleKeptHeatedKeepsSteaming()
+    {
+        Game game = Play(5, "tap C10");
+        ItemBaseController kettle = Game.Item(ItemFlag.KettleFullOfWater);
+        for (int i = 0; i < 50; i++)
+        {
+            kettle.AbsorHeat();
+            game.Run("wait 2");
+        }
+        Assert.Equal(5, kettle.State);
     }
 }

@@ -76,5 +76,13 @@ namespace GoogleMobileAds.Api
             loaded = false;
             OnAdFailedToLoad?.Invoke(this, new AdFailedToLoadEventArgs { Message = message });
         }
+
+        /// <summary>Releases the ad and its handlers.</summary>
+        public void Destroy()
+        {
+            loaded = false;
+            OnAdClosed = null;
+            OnAdFailedToLoad = null;
+        }
     }
 }
