@@ -47,7 +47,7 @@ public class LevelBtnController : MonoBehaviour {
                 // with a vertical line; the others use horizontal lines.
                 if (lint % 4 != 0)
                 {
-                    Line = (GameObject)Instantiate(HLine, Vector3.zero, Quaternion.Euler(Vector3.zero));
+                    Line = Instantiate(HLine, Vector3.zero, Quaternion.Euler(Vector3.zero));
                     Line.transform.SetParent(LineParent);
                     // Rows run in alternating directions, and the alternation flips after stage
                     // 20. For example, stage 5 has 5/4 = 1, which is odd and below 20, so its line
@@ -63,7 +63,7 @@ public class LevelBtnController : MonoBehaviour {
                 }
                 else
                 {
-                    Line = (GameObject)Instantiate(VLine, Vector3.zero, Quaternion.Euler(Vector3.zero));
+                    Line = Instantiate(VLine, Vector3.zero, Quaternion.Euler(Vector3.zero));
                     Line.transform.SetParent(LineParent);
                     Line.transform.localPosition = this.transform.localPosition + new Vector3(0, -55.5f, 0);
                     H = false;

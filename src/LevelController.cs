@@ -482,7 +482,7 @@ public class LevelController : MonoBehaviour
         GameObject ItemObj = itemPrefabs.GetFlagItem(flagEnum);
         if (ItemObj != null)
         {
-            GameObject InventoryObj = (GameObject)Instantiate(ItemObj, Vector3.zero, Quaternion.Euler(Vector3.zero));
+            GameObject InventoryObj = Instantiate(ItemObj, Vector3.zero, Quaternion.Euler(Vector3.zero));
             InventoryObj.transform.SetParent(this.transform);
             InventoryObj.tag = "Inventory";
             InventoryObj.transform.position = new Vector3(0.5f + x, -0.5f - y, 0);
@@ -512,7 +512,7 @@ public class LevelController : MonoBehaviour
 
         if (ItemObj != null)
         {
-            GameObject GridObj = (GameObject)Instantiate(ItemObj, Vector3.zero, Quaternion.Euler(Vector3.zero));
+            GameObject GridObj = Instantiate(ItemObj, Vector3.zero, Quaternion.Euler(Vector3.zero));
             GridObj.transform.SetParent(this.transform);
             GridObj.transform.position = new Vector3(0.5f + x, -0.5f - y, 0);
             GridObj.transform.localScale = new Vector3(1, 1, 1);
@@ -568,7 +568,7 @@ public class LevelController : MonoBehaviour
             default:break;
         }
         if (wireObj == null) return;
-        GameObject InventoryObj = (GameObject)Instantiate(wireObj, Vector3.zero, Quaternion.Euler(Vector3.zero));
+        GameObject InventoryObj = Instantiate(wireObj, Vector3.zero, Quaternion.Euler(Vector3.zero));
         InventoryObj.transform.SetParent(this.transform);
         InventoryObj.transform.position = vec;
 

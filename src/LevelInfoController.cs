@@ -74,7 +74,7 @@ public class LevelInfoController : MonoBehaviour
         LevelEx.Title = LevelTitle;
         GameLevelTitle.text = Language.LevelTitle[lint];
         GamePanel.SetActive(true);
-        GameObject go = (GameObject)Instantiate(GameParent, Vector3.zero, Quaternion.Euler(Vector3.zero));
+        GameObject go = Instantiate(GameParent, Vector3.zero, Quaternion.Euler(Vector3.zero));
         LevelController lc = go.GetComponent<LevelController>();
         LevelEx.GameParent = lc;
         lc.GamePanel = GamePanel;

@@ -59,7 +59,7 @@ public class LevelPanelController : MonoBehaviour
 
         for (int k = 0; k < 2; k++)
         {
-            GameObject go = (GameObject)Instantiate(PagePanel, Vector3.zero, Quaternion.Euler(Vector3.zero));
+            GameObject go = Instantiate(PagePanel, Vector3.zero, Quaternion.Euler(Vector3.zero));
             go.transform.SetParent(ShowPanel.transform);
             go.transform.localPosition = new Vector3(-240 + k * 480, 0, 0);
             go.transform.localScale = new Vector3(1, 1, 1);
@@ -68,7 +68,7 @@ public class LevelPanelController : MonoBehaviour
 
             for (int j = 0; j < 5 * 4; j++)
             {
-                GameObject tgo = (GameObject)Instantiate(LevelBtn, Vector3.zero, Quaternion.Euler(Vector3.zero));
+                GameObject tgo = Instantiate(LevelBtn, Vector3.zero, Quaternion.Euler(Vector3.zero));
                 tgo.transform.SetParent(go.transform);
                 if (Mathf.FloorToInt(j / 4) % 2 == 1)
                 {
@@ -148,7 +148,7 @@ public class LevelPanelController : MonoBehaviour
     {
         GameLevelTitle.text = lint.ToString() + "." + Language.LevelTitle[lint];
         GamePanel.SetActive(true);
-        GameObject go = (GameObject)Instantiate(GameParent, Vector3.zero, Quaternion.Euler(Vector3.zero));
+        GameObject go = Instantiate(GameParent, Vector3.zero, Quaternion.Euler(Vector3.zero));
         LevelController lc = go.GetComponent<LevelController>();
         LevelEx.GameParent = lc;
         lc.GamePanel = GamePanel;

@@ -70,7 +70,7 @@ public class KettleFullOfWaterC : ItemBaseController {
 								// One water drop every 2 frames while powered and tilted.
 								if (steamInt == 2) {
 										Vector3 pos = new Vector3 (transform.position.x  + Direction.x * 0.15f, transform.position.y - 0.45f, transform.position.z);
-										GameObject ow = (GameObject)Instantiate (itemPrefabs.Water, pos, Quaternion.Euler (Vector3.zero));
+										GameObject ow = Instantiate (itemPrefabs.Water, pos, Quaternion.Euler (Vector3.zero));
 										ow.transform.SetParent (transform.parent);
 										ow.GetComponent<WaterC> ().GodObj = this.gameObject;
 										steamInt = 0;
@@ -121,7 +121,7 @@ public class KettleFullOfWaterC : ItemBaseController {
 										stateFlag = 2;
 										position = new Vector3 (transform.position.x + GetDirInt() * 0.167f, transform.position.y - 0.334f, 0);
 								}
-								GameObject go = (GameObject)Instantiate (itemPrefabs.Steam, position, Quaternion.Euler (Vector3.zero));
+								GameObject go = Instantiate (itemPrefabs.Steam, position, Quaternion.Euler (Vector3.zero));
 								go.transform.SetParent (transform.parent);
 								SteamC goc = go.GetComponent<SteamC> ();
 								goc.State = stateFlag;

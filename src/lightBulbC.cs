@@ -45,7 +45,7 @@ public class LightBulbC : ItemBaseController {
 		void Switcher () {
 				switch (switcher) {
 				case 0:
-						SendLight (UnityEngine.Vector3.right);
+						SendLight (Vector3.right);
 						break;
 				case 1:
 						SendLight (Vector3.left);
@@ -61,9 +61,8 @@ public class LightBulbC : ItemBaseController {
 				}
 		}
 		public void SendLight (Vector3 dir) {
-				Vector3 Dir = dir * 0.5f;
 				// Starts half a cell out so the bulb's own collider is not hit.
-				RaycastHit2D rh2d = Physics2D.Raycast ((Vector2)transform.position + (Vector2)Dir, dir, 12, layerMask);
+				RaycastHit2D rh2d = Physics2D.Raycast (transform.position + dir * 0.5f, dir, 12, layerMask);
 				if (rh2d.collider != null) {
 						rh2d.collider.GetComponent<ItemBaseController> ().AbsorbLight ();
 				}

@@ -29,7 +29,7 @@ public class MusicStationC : ItemBaseController {
 						if ((CheckElectric ())) {
 								counter++;
 								if (counter > 5) {
-										GameObject go = (GameObject)Instantiate (itemPrefabs.Music, Vector3.zero, Quaternion.Euler (Vector3.zero));
+										GameObject go = Instantiate (itemPrefabs.Music, Vector3.zero, Quaternion.Euler (Vector3.zero));
 										go.transform.SetParent (this.transform.parent);
 										MusicC mc = go.GetComponent<MusicC> ();
 										// Direction is negated because MusicC subtracts dir from

@@ -46,11 +46,6 @@ namespace UnityEngine
             return (T)Engine.Instantiate(original, position, rotation);
         }
 
-        public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
-        {
-            return Engine.Instantiate(original, position, rotation);
-        }
-
         public static void Destroy(Object obj, float t = 0f) { Engine.Destroy(obj, t); }
     }
 
