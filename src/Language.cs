@@ -18,10 +18,6 @@ public static class Language {
     //其他，暂时用于主菜单内文字的汉化
     public static string[] Label;
     /// <summary>
-    /// Declared but never read or written in the code shown.
-    /// </summary>
-    private static Dictionary<string, int> ey;
-    /// <summary>
     /// Stores the language code, fills every table for it, then runs the registered listeners so
     /// they can reread the new strings. Expected codes are CN, EN, AR, DE, ES, FR, HK, RU, HI and
     /// PT. Any other value, including null, falls back to English. The raw argument is still what

@@ -1,5 +1,4 @@
 using UnityEngine;
-using System.Collections.Generic;
 using UnityEngine.UI;
 using GoogleMobileAds.Api;
 
@@ -8,7 +7,6 @@ public class PlatformCallback : MonoBehaviour
     public UIController uiController;
     public GameObject Toast;
     public Text ToastText;
-    static Dictionary<string, int> ez;
     public void AndroidPayDone(string sku_key)
     {
         if (sku_key != null && sku_key.Length > 0)

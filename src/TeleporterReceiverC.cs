@@ -7,58 +7,58 @@ public class TeleporterReceiverC : ItemBaseController
 
     public override void AwakeInit()
     {
-        base.Flag = 36;
+        Flag = 36;
         LevelEx.TeleporterReceiverList.Add(this);
     }
 
     public bool TelePorter(GameObject obj)
     {
-        if (this.State != 2)
+        if (State != 2)
         {
             return false;
         }
-        if (base.transform.position.y > -1.4f)
+        if (transform.position.y > -1.4f)
         {
             return false;
         }
         // The zero-distance box cast works as an overlap test of the cell above. Any hit on the
         // mask refuses the teleport, so nothing lands in an occupied cell.
-        RaycastHit2D raycastHit2D = Physics2D.BoxCast(base.transform.position + Vector3.up, new Vector2(0.98f, 0.98f), 0f, Vector2.up, 0f, this.layerMask);
+        RaycastHit2D raycastHit2D = Physics2D.BoxCast(transform.position + Vector3.up, new Vector2(0.98f, 0.98f), 0f, Vector2.up, 0f, layerMask);
         if (raycastHit2D.collider != null)
         {
             return false;
         }
-        obj.transform.position = base.transform.position + Vector3.up;
+        obj.transform.position = transform.position + Vector3.up;
         Ex.AudioPlayer().Play("Teleport", 1);
         return true;
     }
 
     public override void Frame()
     {
-        switch (this.State)
+        switch (State)
         {
             case 0:
-                if (base.CheckElectric())
+                if (CheckElectric())
                 {
-                    this.State = 1;
-                    this.counter = 0;
+                    State = 1;
+                    counter = 0;
                 }
                 break;
             case 1:
-                this.counter++;
+                counter++;
                 // Power is not rechecked during the 20-frame warm-up. If power was lost, the
                 // default case drops back to 0 after state 2 is reached.
-                if (this.counter == 20)
+                if (counter == 20)
                 {
-                    this.Anim.SetInteger("State", 1);
-                    this.State = 2;
+                    Anim.SetInteger("State", 1);
+                    State = 2;
                 }
                 break;
             default:
-                if (!base.CheckElectric())
+                if (!CheckElectric())
                 {
-                    this.State = 0;
-                    this.Anim.SetInteger("State", 0);
+                    State = 0;
+                    Anim.SetInteger("State", 0);
                 }
                 break;
         }

@@ -16,14 +16,14 @@ public class TeleporterSenderC : ItemBaseController
 
     public override void AwakeInit()
     {
-        base.Flag = 29;
+        Flag = 29;
     }
 
     public void TelePorter(bool isBall)
     {
         // The nearest receiver is chosen again at each teleport rather than kept from earlier
         // frames.
-        if (!this.CheckReceiver())
+        if (!CheckReceiver())
         {
             return;
         }
@@ -31,101 +31,101 @@ public class TeleporterSenderC : ItemBaseController
         // where it is.
         if (!isBall)
         {
-            (this.TRConnect as TeleporterReceiverC).TelePorter(this.TargetObj);
+            (TRConnect as TeleporterReceiverC).TelePorter(TargetObj);
         }
         else
         {
-            (this.TRConnect as TeleporterReceiverC).TelePorter(this.BallTargetObj);
+            (TRConnect as TeleporterReceiverC).TelePorter(BallTargetObj);
         }
     }
 
     public bool CheckReceiver()
     {
-        this.TRConnect = null;
-        this.trDistance = 0f;
+        TRConnect = null;
+        trDistance = 0f;
         for (int i = 0; i < LevelEx.TeleporterReceiverList.Count; i++)
         {
             if (LevelEx.TeleporterReceiverList[i] != null)
             {
                 if (LevelEx.TeleporterReceiverList[i].State == 2)
                 {
-                    if (this.TRConnect != null)
+                    if (TRConnect != null)
                     {
-                        float num = Vector3.Distance(base.transform.position, LevelEx.TeleporterReceiverList[i].transform.position);
+                        float num = Vector3.Distance(transform.position, LevelEx.TeleporterReceiverList[i].transform.position);
                         // Strict less-than keeps the earlier list entry when two distances tie.
-                        if (num < this.trDistance)
+                        if (num < trDistance)
                         {
-                            this.trDistance = num;
-                            this.TRConnect = LevelEx.TeleporterReceiverList[i];
+                            trDistance = num;
+                            TRConnect = LevelEx.TeleporterReceiverList[i];
                         }
                     }
                     else
                     {
-                        this.trDistance = Vector3.Distance(base.transform.position, LevelEx.TeleporterReceiverList[i].transform.position);
-                        this.TRConnect = LevelEx.TeleporterReceiverList[i];
+                        trDistance = Vector3.Distance(transform.position, LevelEx.TeleporterReceiverList[i].transform.position);
+                        TRConnect = LevelEx.TeleporterReceiverList[i];
                     }
                 }
             }
         }
-        return this.TRConnect != null;
+        return TRConnect != null;
     }
 
     public override void Frame()
     {
-        switch (this.State)
+        switch (State)
         {
             case 0:
-                if (base.CheckElectric())
+                if (CheckElectric())
                 {
-                    this.State = 1;
-                    this.counter = 0;
+                    State = 1;
+                    counter = 0;
                 }
                 break;
             case 1:
-                this.counter++;
-                if (this.counter == 20)
+                counter++;
+                if (counter == 20)
                 {
-                    this.counter = 0;
-                    this.State = 2;
-                    this.Anim.SetInteger("State", 1);
+                    counter = 0;
+                    State = 2;
+                    Anim.SetInteger("State", 1);
                 }
                 break;
             case 2:
-                if (base.CheckElectric())
+                if (CheckElectric())
                 {
-                    if (this.CheckTarget())
+                    if (CheckTarget())
                     {
-                        this.counter = 0;
-                        this.State = 3;
+                        counter = 0;
+                        State = 3;
                     }
                     // This runs even when a target was just found, so a ball can be sent in the
                     // same frame the sender enters state 3.
-                    if (this.CheckBall())
+                    if (CheckBall())
                     {
-                        this.TelePorter(true);
+                        TelePorter(true);
                     }
                 }
                 else
                 {
-                    this.State = 0;
-                    this.Anim.SetInteger("State", 0);
+                    State = 0;
+                    Anim.SetInteger("State", 0);
                 }
                 break;
             default:
                 // State 3 ignores power. A target that is still present is sent at once;
                 // otherwise, after 13 frames, the last recorded TargetObj is sent.
-                if (this.CheckTarget())
+                if (CheckTarget())
                 {
-                    this.TelePorter(false);
-                    this.State = 2;
+                    TelePorter(false);
+                    State = 2;
                 }
                 else
                 {
-                    this.counter++;
-                    if (this.counter > 12)
+                    counter++;
+                    if (counter > 12)
                     {
-                        this.TelePorter(false);
-                        this.State = 2;
+                        TelePorter(false);
+                        State = 2;
                     }
                 }
                 break;
@@ -135,8 +135,8 @@ public class TeleporterSenderC : ItemBaseController
 
     private bool CheckTarget()
     {
-        Vector3 vector = base.transform.position + Vector3.up;
-        Collider2D collider2D = Physics2D.OverlapPoint(vector, this.layerMask);
+        Vector3 vector = transform.position + Vector3.up;
+        Collider2D collider2D = Physics2D.OverlapPoint(vector, layerMask);
         if (collider2D != null)
         {
             // The collider's pivot must lie within 0.1 to the right of and above the cell point,
@@ -146,7 +146,7 @@ public class TeleporterSenderC : ItemBaseController
                 // These two clones can sit on the mask but are never sent.
                 if (collider2D.name != "MainPowerSupply(Clone)" && collider2D.name != "Target(Clone)")
                 {
-                    this.TargetObj = collider2D.gameObject;
+                    TargetObj = collider2D.gameObject;
                     return true;
                 }
             }
@@ -158,12 +158,12 @@ public class TeleporterSenderC : ItemBaseController
     private bool CheckBall()
     {
         // Only the first hit in the box counts, and only if it is named Ball(Clone).
-        RaycastHit2D raycastHit2D = Physics2D.BoxCast(base.transform.position + Vector3.up, new Vector2(0.98f, 0.98f), 0f, Vector2.up, 0f, 32768);
+        RaycastHit2D raycastHit2D = Physics2D.BoxCast(transform.position + Vector3.up, new Vector2(0.98f, 0.98f), 0f, Vector2.up, 0f, 32768);
         if (raycastHit2D.collider != null)
         {
             if (raycastHit2D.collider.name == "Ball(Clone)")
             {
-                this.BallTargetObj = raycastHit2D.collider.gameObject;
+                BallTargetObj = raycastHit2D.collider.gameObject;
                 return true;
             }
             return false;

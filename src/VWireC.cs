@@ -2,10 +2,6 @@ using UnityEngine;
 
 public class VWireC : WireC
 {
-    public VWireC()
-    {
-    }
-
     private void Start()
     {
         Flag = 34;
