@@ -6,7 +6,7 @@ public class BallDropperC : ItemBaseController {
 
 	//------------------------------
 	public override void AwakeInit() {
-		Flag = 37;
+		Flag = (int)ItemFlag.BallDropper;
 		itemPrefabs = GameObject.Find("ItemPrefabsParent").GetComponent<ItemPrefabs>();
 	}
 

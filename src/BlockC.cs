@@ -5,7 +5,7 @@ public class BlockC : ItemBaseController {
 
 	//------------------------------
 	public override void AwakeInit() {
-		Flag = 5;	
+		Flag = (int)ItemFlag.Block;	
 	}
 
 	public override void Frame() {

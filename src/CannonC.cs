@@ -7,7 +7,7 @@ public class CannonC : ItemBaseController {
 
 	//------------------------------
 	public override void AwakeInit() {
-		Flag = 38;
+		Flag = (int)ItemFlag.Cannon;
 		Direction = Vector3.left;
 		ReceiveRotation = true;
 		itemPrefabs = GameObject.Find("ItemPrefabsParent").GetComponent<ItemPrefabs>();

@@ -1,11 +1,11 @@
 using UnityEngine;
 
 public class CarrierBotC : ItemBaseController {
-	private int layerMask = (1 << 13);
+	private int layerMask = mGridTile;
 
 	//-------------------------------
 	public override void AwakeInit() {
-		Flag = 34;
+		Flag = (int)ItemFlag.CarrierBot;
 		Direction = Vector3.left;
 		ReceiveRotation = true;
 	}

@@ -2,11 +2,11 @@ using UnityEngine;
 
 public class ChargerFanC : ItemBaseController {
 	private int chargeInt; //충전 대기시간
-	private int layerMask = (1 << 14) + (1 << 13) + (1 << 12) + (1 << 8);
+	private int layerMask = mDrag + mGridTile + mRayCast + mBackground;
 
 	//-----------------------------------
 	public override void AwakeInit() {
-		Flag = 20;
+		Flag = (int)ItemFlag.ChargerFan;
 		ReceiveRotation = true;
 	}
 

@@ -2,11 +2,11 @@ using UnityEngine;
 
 public class ChargerFlashLightC : ItemBaseController {
 	private int chargerInt;
-	private int layerMask = (1 << 14) + (1 << 13) + (1 << 8);
+	private int layerMask = mDrag + mGridTile + mBackground;
 
 	//------------------------------
 	public override void AwakeInit() {
-		Flag = 27;
+		Flag = (int)ItemFlag.ChargerFlashLight;
 		ReceiveRotation = true;
 	}
 

@@ -1,11 +1,11 @@
 using UnityEngine;
 
 public class DrillMachineC : ItemBaseController {
-	private int layerMask = (1 << 13);
+	private int layerMask = mGridTile;
 
 	//-------------------------------
 	public override void AwakeInit() {
-		Flag = 30;
+		Flag = (int)ItemFlag.DrillMachine;
 		Direction = Vector3.left;
 		ReceiveRotation = true;
 	}

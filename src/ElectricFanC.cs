@@ -4,12 +4,12 @@ public class ElectricFanC : ItemBaseController {
 	/// <summary>
 	/// Steam is in both masks; layer 12 is the only one the cast may pass through.
 	/// </summary>
-	private int layerMask = (1 << 14) + (1 << 13) + (1 << 12) + (1 << 8);
-	private int SteamMask = (1 << 12);
+	private int layerMask = mDrag + mGridTile + mRayCast + mBackground;
+	private int SteamMask = mRayCast;
 
 	//----------------------------
 	public override void AwakeInit() {
-		Flag = 11;
+		Flag = (int)ItemFlag.ElectricFan;
 		ReceiveRotation = true;
 	}
 	

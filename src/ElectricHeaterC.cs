@@ -1,11 +1,11 @@
 using UnityEngine;
 
 public class ElectricHeaterC : ItemBaseController {
-	private int layerMask = (1 << 14) + (1 << 13) + (1 << 8);
+	private int layerMask = mDrag + mGridTile + mBackground;
 
 	//------------------------------
 	public override void AwakeInit() {
-		Flag = 13;
+		Flag = (int)ItemFlag.ElectricHeater;
 	}
 
 	public override void Frame() {

@@ -7,6 +7,6 @@ public class FoodC : ItemBaseController {
 //-------------------------------------------
 
 	public override void AwakeInit() {
-		Flag = 21;
+		Flag = (int)ItemFlag.Food;
 	}
 }

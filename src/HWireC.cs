@@ -6,7 +6,7 @@ using UnityEngine;
 
 public class HWireC : WireC {
 	void Start(){
-		Flag = 1;
+		Flag = (int)ItemFlag.HWire;
 	}
 
 //--------------------------------

@@ -13,11 +13,11 @@ public class HamsterInTheWheelC : ItemBaseController {
 	private bool isFood; //음식을 감지했는 상태를 표시
 	private bool Music; //음악을 감지하면 true
 	private bool isMusic; //노래를 감지했는 상태를 표시
-	private int layerMask = (1 << 14) + (1 << 13) + (1 << 8);
+	private int layerMask = mDrag + mGridTile + mBackground;
 
 	//------------------------------
 	public override void AwakeInit() {
-		Flag = 14;
+		Flag = (int)ItemFlag.HamsterInTheWheel;
 		ReceiveRotation = true;
 	}
 

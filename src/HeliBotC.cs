@@ -1,12 +1,12 @@
 using UnityEngine;
 
 public class HeliBotC : ItemBaseController {
-	private int layerMask = (1 << 13) + (1 << 14);
+	private int layerMask = mGridTile + mDrag;
 	private ItemBaseController HeliTarget;
 
 	//-------------------------------
 	public override void AwakeInit() {
-		Flag = 40;
+		Flag = (int)ItemFlag.HeliBot;
 	}
 
 	/// <summary>

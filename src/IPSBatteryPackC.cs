@@ -8,7 +8,7 @@ public class IPSBatteryPackC : ItemBaseController {
 
 	//-----------------------
 	public override void AwakeInit() {
-		Flag = 26;
+		Flag = (int)ItemFlag.IPSBatteryPack;
 	}
 
 	/// <summary>

@@ -3,13 +3,13 @@ using UnityEngine;
 public class JellyfishBotC : ItemBaseController {
 	public int dirX = -1;
 	public int dirY;
-	private int layerMask = (1 << 14) + (1 << 13) + (1 << 8);
+	private int layerMask = mDrag + mGridTile + mBackground;
 	private Vector2 size = new Vector2(0.66f, 0.66f);
 	public bool isMove;
 
 	//----------------------------------
 	public override void AwakeInit() {
-		Flag = 19;
+		Flag = (int)ItemFlag.JellyfishBot;
 	}
 
 	public override void Frame() {

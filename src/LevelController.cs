@@ -19,7 +19,7 @@ public class LevelController : MonoBehaviour
     /// Only colliders on layer 13 are hit-tested. Items being dragged move to layer 14, so they
     /// drop out of these queries.
     /// </summary>
-    int layerMask = 1 << 13;
+    int layerMask = ItemBaseController.mGridTile;
 
     /// <summary>
     /// The panel is the 12x12 grid plus a four-row inventory strip below it. Both rects begin at
@@ -89,8 +89,8 @@ public class LevelController : MonoBehaviour
                 {
                     Ex.ItemDialog.Show(ibc.Flag);
                 }
-                // When dragging is not allowed, touching any item other than flag 8 plays the
-                // warning. It plays at most once per touch.
+                // When dragging is not allowed, touching any item other than the main power
+                // supply plays the warning. It plays at most once per touch.
                 if (LevelEx.DragOrMagic())
                 {
                     // Only the first item that can be dragged is picked up.
@@ -101,7 +101,7 @@ public class LevelController : MonoBehaviour
                 }
                 else
                 {
-                    if (IsWarning && ibc.GetFlag(false) != 8)
+                    if (IsWarning && ibc.GetFlag(false) != (int)ItemFlag.MainPowerSupply)
                     {
                         Ex.AudioPlayer().Play("Warning", 1);
                         ArrowAnim.SetTrigger("Run");
@@ -526,9 +526,9 @@ public class LevelController : MonoBehaviour
                 ibc.RotationMe();
             }
             LevelEx.ItemList.Add(ibc);
-            // The arrow animator is taken from the first flag-8 item. It is used for the warning
-            // in OnTouchStart, which would fail if no such item exists.
-            if (flag == 8 && ArrowAnim == null)
+            // The arrow animator is taken from the first main power supply. It is used for the
+            // warning in OnTouchStart, which would fail if no such item exists.
+            if (flag == (int)ItemFlag.MainPowerSupply && ArrowAnim == null)
             {
                 ArrowAnim = GridObj.transform.FindChild("MainPowerSupply").FindChild("Arrow").GetComponent<Animator>();
             }
@@ -560,10 +560,9 @@ public class LevelController : MonoBehaviour
                 vec = new Vector3(0.5f + x, -1 - y, 0);
                 break;
             case ItemFlag.HVWire:
-                // A combined wire loads as one horizontal and one vertical wire. This relies on
-                // HWire being 1 and VWire being 2.
-                LoadWire(1, x, y);
-                LoadWire(2, x, y);
+                // A combined wire loads as one horizontal and one vertical wire.
+                LoadWire((int)ItemFlag.HWire, x, y);
+                LoadWire((int)ItemFlag.VWire, x, y);
                 return;
             default:break;
         }

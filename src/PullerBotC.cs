@@ -10,7 +10,7 @@ public class PullerBotC : ItemBaseController
     /// <summary>
     /// Single layer bit used for every box cast this bot makes.
     /// </summary>
-    int layerMask = 0x2000;
+    int layerMask = mGridTile;
     public override void AwakeInit()
     {
         Flag = (int)ItemFlag.PullerBot;

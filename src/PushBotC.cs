@@ -6,7 +6,7 @@ using UnityEngine;
 /// </summary>
 public class PushBotC : ItemBaseController
 {
-    int layerMask = 0x6000;//SteamDetector,SteamMachine
+    int layerMask = mDrag + mGridTile;
     public override void AwakeInit()
     {
         Flag = (int)ItemFlag.PushBot;

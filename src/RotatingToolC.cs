@@ -13,7 +13,7 @@ public class RotatingToolC : ItemBaseController
 
     }
 
-    int layerMask = 0x6000;//SteamDetector,SteamMachine
+    int layerMask = mDrag + mGridTile;
 
     public override void Frame()
     {

@@ -14,7 +14,7 @@ public class SearchC : ItemBaseController
 
     public bool findWireless = true;//buggywiring에서는 무선 수신기를 포함하지 않고 찾음
 
-    int layerMask = 0x6000; //steamDetector,steamMachine
+    int layerMask = mDrag + mGridTile;
     
     public override void AwakeInit()
     {

@@ -8,7 +8,7 @@ public class SoundBotC : ItemBaseController
     int musicInt;
     bool Music;
 
-    int layerMask = 0x6000;//SteamDetector,SteamMachine
+    int layerMask = mDrag + mGridTile;
 
     public override void AwakeInit()
     {

@@ -5,7 +5,7 @@ using UnityEngine;
 /// </summary>
 public class SpringC : ItemBaseController
 {
-    int layerMask = 0x6000;
+    int layerMask = mDrag + mGridTile;
     
     public override void AwakeInit()
     {

@@ -3,11 +3,11 @@ using UnityEngine.UI;
 
 public class TeleporterReceiverC : ItemBaseController
 {
-    private int layerMask = 24576;
+    private int layerMask = mDrag + mGridTile;
 
     public override void AwakeInit()
     {
-        Flag = 36;
+        Flag = (int)ItemFlag.TeleporterReceiver;
         LevelEx.TeleporterReceiverList.Add(this);
     }
 

@@ -12,11 +12,11 @@ public class TeleporterSenderC : ItemBaseController
 
     private GameObject BallTargetObj;
 
-    private int layerMask = 8192;
+    private int layerMask = mGridTile;
 
     public override void AwakeInit()
     {
-        Flag = 29;
+        Flag = (int)ItemFlag.TeleporterSender;
     }
 
     public void TelePorter(bool isBall)

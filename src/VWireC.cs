@@ -4,7 +4,7 @@ public class VWireC : WireC
 {
     private void Start()
     {
-        Flag = 34;
+        Flag = (int)ItemFlag.VWire;
     }
 
     /// <summary>

@@ -5,10 +5,10 @@ public class WindChimeC : ItemBaseController {
 	int musicInt;
 	bool Air = false;
 	int squareDist;
-	int layerMask = 24832;
+	int layerMask = mDrag + mGridTile + mBackground;
 
 	public override void AwakeInit() {
-		Flag = 15;
+		Flag = (int)ItemFlag.WindChime;
 		itemPrefabs = GameObject.Find("ItemPrefabsParent").GetComponent<ItemPrefabs>();
 	}
 

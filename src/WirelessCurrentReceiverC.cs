@@ -4,7 +4,7 @@ public class WirelessCurrentReceiverC : ItemBaseController {
 	bool electric;
 
 	public override void AwakeInit() {
-		Flag = 35;
+		Flag = (int)ItemFlag.WirelessCurrentReceiver;
 	}
 
 	public override void Frame () {

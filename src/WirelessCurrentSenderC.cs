@@ -11,7 +11,7 @@ public class WirelessCurrentSenderC : ItemBaseController {
 	public GameObject Search;
 
 	public override void AwakeInit() {
-		Flag = 28;
+		Flag = (int)ItemFlag.WirelessCurrentSender;
 		itemPrefabs = GameObject.Find("ItemPrefabsParent").GetComponent<ItemPrefabs>();
 		sc = Search.GetComponent<SearchC>();
 		sc.findWireless = true;

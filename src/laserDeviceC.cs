@@ -13,7 +13,7 @@ public class LaserDeviceC : ItemBaseController {
 		/// <summary>
 		/// Raycasts only hit layers 8 and 10.
 		/// </summary>
-		private int layerMask = (1 << 10) + (1 << 8);
+		private int layerMask = mGrid + mBackground;
 		List<Vector3> linePosList = new List<Vector3>();
 		private Vector3 lastDir = Vector3.zero;
 		public override void AwakeInit () {

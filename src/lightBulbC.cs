@@ -5,7 +5,7 @@ using UnityEngine;
 /// </summary>
 public class LightBulbC : ItemBaseController {
 		private int switcher;
-		private int layerMask = (1 << 8) + (1 << 13) + (1 << 14);
+		private int layerMask = mBackground + mGridTile + mDrag;
 		public override void AwakeInit () {
 				Flag = (int)ItemFlag.LightBulb;
 		}

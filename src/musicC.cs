@@ -13,7 +13,7 @@ public class MusicC : MonoBehaviour {
 		int ac = 8;
 		bool isShow;
 		SpriteRenderer sr;
-		int layerMask = (1 << 13) + (1 << 14);
+		int layerMask = ItemBaseController.mGridTile + ItemBaseController.mDrag;
 		int counter;
 		int State;
 		private void Start () {

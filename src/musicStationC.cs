@@ -5,7 +5,7 @@ using UnityEngine;
 /// </summary>
 public class MusicStationC : ItemBaseController {
 		private ItemPrefabs itemPrefabs;
-		private int layerMask = (1 << 13) + (1 << 14);
+		private int layerMask = mGridTile + mDrag;
 		public override void AwakeInit () {
 				Flag = (int)ItemFlag.MusicStation;
 				ReceiveRotation = true;
