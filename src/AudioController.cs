@@ -12,15 +12,15 @@ public class AudioController : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// num is the note: 1 plays the clip as it is, each step above it one semitone higher.
+	/// note 1 plays the clip as it is, each step above it one semitone higher.
 	/// </summary>
-	public void Play(string clipName, int num) {
+	public void Play(string clipName, int note) {
 		if (!Ex.isSound) {
 			return;
 		}
 		foreach (AudioClip clip in Clips) {
 			if (clip.name == clipName) {
-				source.pitch = Mathf.Pow(2f, (num - 1) / 12f);
+				source.pitch = Mathf.Pow(2f, (note - 1) / 12f);
 				source.PlayOneShot(clip);
 				return;
 			}

@@ -18,10 +18,10 @@ public class BlockC : ItemBaseController {
     /// Retriggering inside the 9-frame window only restarts the countdown, so a held note plays the
     /// animation and sound once.
     /// </summary>
-    public override void PlayMusic(int num) {
+    public override void PlayMusic(int note) {
 		if(counter == 0) {
             Anim.SetTrigger("Music");
-            Ex.AudioPlayer().Play("MusicPlayer", num);
+            Ex.AudioPlayer().Play("MusicPlayer", note);
         }
 		counter = 9;
     }

@@ -74,12 +74,11 @@ public class CarrierBotC : ItemBaseController {
 		// Stops at the grid edges, x between 0.5 and 11.5.
 		if((Direction == Vector3.left && transform.position.x < 0.5f) || (Vector3.right == Direction && transform.position.x > 11.5f))
 			return false;
-		Vector3 newok = Direction * RayOffset;
-		RaycastHit2D raycastHit2d = Physics2D.BoxCast(transform.position + newok, GetRaySize(Direction),0, Direction, 0, layerMask);
-		if(raycastHit2d.collider != null) {
-			ItemBaseController ibc = raycastHit2d.collider.GetComponent<ItemBaseController>();
+		RaycastHit2D hit = Physics2D.BoxCast(transform.position + Direction * RayOffset, GetRaySize(Direction),0, Direction, 0, layerMask);
+		if(hit.collider != null) {
+			ItemBaseController ibc = hit.collider.GetComponent<ItemBaseController>();
 			// A spring ahead never blocks; it is left to turn the bot through Springed.
-			if(raycastHit2d.collider.name != "Spring(Clone)") {
+			if(hit.collider.name != "Spring(Clone)") {
 				// Another moving bot (carrier, push or puller) facing the same way does not block,
 				// so trains of bots move together.
 				if(ibc.name != "CarrierBot(Clone)" || ibc.GetDirInt() != GetDirInt() || (ibc.State != 2 && ibc.State != 4)) {

@@ -48,8 +48,7 @@ public class ChargerFanC : ItemBaseController {
 					counter++;
 					// One air pulse every second frame.
 					if(counter == 2) {
-						Vector3 newok = 0.8f * Direction;
-						foreach(RaycastHit2D rh in Physics2D.BoxCastAll(transform.position + newok, new Vector2(0.3f, 0.3f), 0, Direction, 12, layerMask)) {
+						foreach(RaycastHit2D rh in Physics2D.BoxCastAll(transform.position + 0.8f * Direction, new Vector2(0.3f, 0.3f), 0, Direction, 12, layerMask)) {
 							if(rh.collider != null) {
 								// Steam is pushed and the cast goes on; the first other item takes
 								// the air and ends the loop.

@@ -43,7 +43,7 @@ public class DrillMachineC : ItemBaseController {
 	/// <summary>
 	/// A running drill is pushed only in its own direction and stops at the grid edges.
 	/// </summary>
-	public override bool Thrust(int dir, bool isTrue = false) { 
+	public override bool Thrust(int dir, bool isForced = false) { 
 		if(State == 2 && dir == GetDirInt()) {
 			if((dir == -1 && transform.position.x <= 0.5f) || (dir == 1 && transform.position.x >= 11.5f)) {
 				return false;
@@ -52,15 +52,14 @@ public class DrillMachineC : ItemBaseController {
 			transform.position = new Vector3(transform.position.x + dir * 0.0342f, transform.position.y, transform.position.z);
 			return true;
 		}
-		return base.Thrust(dir, isTrue); 
+		return base.Thrust(dir, isForced); 
 	}
 
 	private void DrillThrow() {
-		Vector3 newok = Direction * (RayOffset + 0.1f);
 		// Probe sits 0.1 further out than RayOffset so it reaches an item already touching the
 		// drill.
-		RaycastHit2D raycastHit2d = Physics2D.BoxCast(transform.position + newok, GetRaySize(Vector3.left),0, Direction, 0, layerMask);
-		Collider2D collider = raycastHit2d.collider;
+		RaycastHit2D hit = Physics2D.BoxCast(transform.position + Direction * (RayOffset + 0.1f), GetRaySize(Vector3.left),0, Direction, 0, layerMask);
+		Collider2D collider = hit.collider;
 		if(collider != null) {
 			ItemBaseController ibc = collider.GetComponent<ItemBaseController>();
 			ibc.Bombed(GetDirInt() * 0.11f, 0.083f);

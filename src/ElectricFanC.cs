@@ -34,8 +34,7 @@ public class ElectricFanC : ItemBaseController {
 				if(CheckElectric()) {
 					counter++;
 					if(counter == 2) {
-						Vector3 newok = 0.8f * Direction;
-						foreach(RaycastHit2D rh in Physics2D.BoxCastAll(transform.position + newok, new Vector2(0.3f, 0.3f), 0, Direction, 12, layerMask)) {
+						foreach(RaycastHit2D rh in Physics2D.BoxCastAll(transform.position + 0.8f * Direction, new Vector2(0.3f, 0.3f), 0, Direction, 12, layerMask)) {
 							if(rh.collider != null) {
 								if(rh.collider.gameObject.layer == 12) {
 									if(rh.collider.name == "Steam(Clone)") {

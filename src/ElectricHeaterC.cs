@@ -40,21 +40,18 @@ public class ElectricHeaterC : ItemBaseController {
 	/// 1.
 	/// </summary>
 	public void SendHeat() {
-		RaycastHit2D raycastHit2D = Physics2D.Raycast(transform.position + Vector3.up * 0.5f, Vector2.up, 0.5f, layerMask);
-		if(raycastHit2D.collider != null) {
-			ItemBaseController IBC = raycastHit2D.collider.GetComponent<ItemBaseController>();
-			IBC.AbsorHeat();
+		RaycastHit2D upHit = Physics2D.Raycast(transform.position + Vector3.up * 0.5f, Vector2.up, 0.5f, layerMask);
+		if(upHit.collider != null) {
+			upHit.collider.GetComponent<ItemBaseController>().AbsorHeat();
 		}
-		RaycastHit2D raycastHit2D1 = Physics2D.Raycast(transform.position + Vector3.left * 0.5f, -Vector2.right , 0.5f, layerMask);
-		if(raycastHit2D1.collider != null) {
-			ItemBaseController IBC = raycastHit2D1.collider.GetComponent<ItemBaseController>();
+		RaycastHit2D leftHit = Physics2D.Raycast(transform.position + Vector3.left * 0.5f, -Vector2.right , 0.5f, layerMask);
+		if(leftHit.collider != null) {
 			// A cannon fires only when this side value equals its direction.
-			IBC.GetFire(-1);
+			leftHit.collider.GetComponent<ItemBaseController>().GetFire(-1);
 		}
-		RaycastHit2D raycastHit2D2 = Physics2D.Raycast(transform.position + Vector3.right * 0.5f, Vector2.right, 0.5f, layerMask);
-		if(raycastHit2D2.collider != null) {
-			ItemBaseController IBC = raycastHit2D2.collider.GetComponent<ItemBaseController>();
-			IBC.GetFire(1);
+		RaycastHit2D rightHit = Physics2D.Raycast(transform.position + Vector3.right * 0.5f, Vector2.right, 0.5f, layerMask);
+		if(rightHit.collider != null) {
+			rightHit.collider.GetComponent<ItemBaseController>().GetFire(1);
 		}
 	}
 }

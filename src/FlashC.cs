@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using UnityEngine;
 
 public class FlashC : MonoBehaviour {
-	public ItemBaseController GodIbc;
+	public ItemBaseController Receiver;
 
 	//------------------------------
 	void Start() {
@@ -11,19 +11,19 @@ public class FlashC : MonoBehaviour {
 	}
 
 	void FixedUpdate() {
-		if(GodIbc != null) {
+		if(Receiver != null) {
 			// Time.deltaTime inside FixedUpdate gives the fixed step, so the flash moves 5 units a
 			// second.
-			transform.position = Vector3.MoveTowards(transform.position, GodIbc.transform.position, Time.deltaTime * 5);
+			transform.position = Vector3.MoveTowards(transform.position, Receiver.transform.position, Time.deltaTime * 5);
 		}
 	}
 
 	public void OnTriggerEnter2D(Collider2D collisionInfo) {
 		// Other receivers are ignored; only the target one is powered.
 		if(collisionInfo.name == "WirelessCurrentReceiver(Clone)") {
-			if(GodIbc.gameObject != collisionInfo.gameObject)
+			if(Receiver.gameObject != collisionInfo.gameObject)
 				return;
-			GodIbc.SendElectric();
+			Receiver.SendElectric();
 			// Collider off at once so the 0.1 s before destroy cannot trigger again.
 			GetComponent<CircleCollider2D>().enabled = false;
 			LevelEx.FlashList.Remove(this.gameObject);

@@ -102,9 +102,9 @@ public class HeliBotC : ItemBaseController {
 		// The top row, y -0.5, is the ceiling.
 		if(transform.position.y >= -0.5f)
 			return false;
-		RaycastHit2D raycastHit2d = Physics2D.BoxCast(transform.position + Vector3.up * RayOffset, GetRaySize(Vector3.up), 0, Vector3.up, 0, layerMask);
-		if(raycastHit2d.collider != null) {
-			ItemBaseController ibc = raycastHit2d.collider.GetComponent<ItemBaseController>();
+		RaycastHit2D hit = Physics2D.BoxCast(transform.position + Vector3.up * RayOffset, GetRaySize(Vector3.up), 0, Vector3.up, 0, layerMask);
+		if(hit.collider != null) {
+			ItemBaseController ibc = hit.collider.GetComponent<ItemBaseController>();
 			// Another lifting heli above does not stop a lifting heli; this one drops back one
 			// step so they move in lockstep.
 			if(State == 3 && ibc.name == "HeliBot(Clone)") {
@@ -122,9 +122,9 @@ public class HeliBotC : ItemBaseController {
 		// The bottom row, y -11.5, is the floor.
 		if(transform.position.y <= -11.5f)
 			return false;
-		RaycastHit2D raycastHit2d = Physics2D.BoxCast(transform.position + Vector3.down * RayOffset, GetRaySize(Vector3.down), 0, Vector3.down, 0, layerMask);
-		if(raycastHit2d.collider != null) {
-			ItemBaseController ibc = raycastHit2d.collider.GetComponent<ItemBaseController>();
+		RaycastHit2D hit = Physics2D.BoxCast(transform.position + Vector3.down * RayOffset, GetRaySize(Vector3.down), 0, Vector3.down, 0, layerMask);
+		if(hit.collider != null) {
+			ItemBaseController ibc = hit.collider.GetComponent<ItemBaseController>();
 			// A non-grid item below does not stop the descent.
 			if(!ibc.isGrid())
 				return true;

@@ -209,7 +209,7 @@ public class ItemBaseController : MonoBehaviour {
     public virtual void GetWater() {
 	}
 
-	public virtual void FeelTheAir(float num = 0) {
+	public virtual void FeelTheAir(float distance = 0) {
 	}
 
     public virtual void FeedLaser() {
@@ -230,7 +230,7 @@ public class ItemBaseController : MonoBehaviour {
     public virtual void ListenMusic() {
     }
 
-	public virtual void PlayMusic(int num) {
+	public virtual void PlayMusic(int note) {
     }
 
     public virtual void SendElectric() {
@@ -239,7 +239,7 @@ public class ItemBaseController : MonoBehaviour {
 	/// <summary>
 	/// Moves 0.0342 units per call in dir (-1 or 1). Returns false without moving when blocked.
 	/// </summary>
-	public virtual bool Thrust(int dir, bool isTrue = false) {
+	public virtual bool Thrust(int dir, bool isForced = false) {
 		if ((dir == -1 && transform.position.x <= 0.5f)
 			|| (dir == 1 && transform.position.x >= 11.5f)) {
 			// 벽에 닿았다.

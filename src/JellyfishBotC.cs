@@ -73,17 +73,17 @@ public class JellyfishBotC : ItemBaseController {
 		// Stops at the grid edges; dirY -1 means moving up.
 		if((dirX == -1 && transform.position.x <= 0.5f) || (dirX == 1 && transform.position.x >= 11.5f) || (dirY == -1 && transform.position.y >= -0.5f) || (dirY == 1 && transform.position.y <= -11.5f))
 			return false;
-		Vector3 newok = Vector3.left;
+		Vector3 rayDir = Vector3.left;
 		if(dirX == 1) {
-			newok = Vector3.right;
+			rayDir = Vector3.right;
 		}else if(dirX == -1) {
-			newok = Vector3.left;
+			rayDir = Vector3.left;
 		}else if(dirY == -1) {
-			newok = Vector3.up;
+			rayDir = Vector3.up;
 		}else if(dirY == 1) {
-			newok = Vector3.down;
+			rayDir = Vector3.down;
 		}
-		RaycastHit2D rh = Physics2D.BoxCast(transform.position + newok * RayOffset, GetRaySize(newok), 0, newok, 0, layerMask);
+		RaycastHit2D rh = Physics2D.BoxCast(transform.position + rayDir * RayOffset, GetRaySize(rayDir), 0, rayDir, 0, layerMask);
 		if(rh.collider != null) {
 			// A running drill heading the same horizontal way does not block.
 			if(dirX != 0 && rh.collider.name == "DrillMachine(Clone)") {

@@ -29,7 +29,7 @@ public class LevelBtnController : MonoBehaviour {
 
     public void SetLevel(int lint,List<LevelBtnController> levelBtnList, Action<LevelBtnController> ClickAction)
     { 
-        int back = PlayerPrefs.GetInt("Level" + lint.ToString() + "DoneKey", 0);
+        int done = PlayerPrefs.GetInt("Level" + lint.ToString() + "DoneKey", 0);
         LevelBtnList = levelBtnList;
         levelInt = lint;
         levelTitle = Language.LevelTitle[lint];
@@ -37,12 +37,12 @@ public class LevelBtnController : MonoBehaviour {
 
         // A connector is drawn only from a solved stage or from the one just before the highest
         // unlocked stage.
-        if (back == 1 || lint == Ex.ulLevel-1)
+        if (done == 1 || lint == Ex.ulLevel-1)
         {
             // Stages 20 and 40 get no outgoing connector.
             if (lint != 20 && lint != 40)
             {
-                bool H = true;
+                bool isHorizontal = true;
                 // Stages that are multiples of 4 sit at the end of a row, so the path turns down
                 // with a vertical line; the others use horizontal lines.
                 if (lint % 4 != 0)
@@ -66,16 +66,16 @@ public class LevelBtnController : MonoBehaviour {
                     Line = Instantiate(VLine, Vector3.zero, Quaternion.Euler(Vector3.zero));
                     Line.transform.SetParent(LineParent);
                     Line.transform.localPosition = this.transform.localPosition + new Vector3(0, -55.5f, 0);
-                    H = false;
+                    isHorizontal = false;
                 }
-                bool l39 = false;
+                bool level40Done = false;
                 if (lint==39 && PlayerPrefs.GetInt("Level40DoneKey", 0) == 1)
-                { l39 = true; }
+                { level40Done = true; }
                 // The line is lit only when the next stage is unlocked. Stage 39 also lights it
                 // once stage 40 is solved.
-                if (lint < Ex.ulLevel-1 || l39)
+                if (lint < Ex.ulLevel-1 || level40Done)
                 {
-                    if (H)
+                    if (isHorizontal)
                     {
                         Line.GetComponent<Image>().sprite = HliveSpriteL;
                     }
@@ -87,7 +87,7 @@ public class LevelBtnController : MonoBehaviour {
             }
         }
 
-        if (back == 1)
+        if (done == 1)
         {
             Border.sprite = BorderLight;
             BtnText.color = Color.white;

@@ -327,18 +327,17 @@ public class LevelController : MonoBehaviour
         if (isCompleted) return;
         if (LevelEx.PowerState)
         {
-            // This local hides the isCompleted field, so the field is not touched here.
-            bool isCompleted = false;
+            bool changed = false;
             // Wire frames repeat while any wire reports a change. This is capped at WireList.Count
             // passes so the current can travel the longest chain.
             for (int i = 0; i < LevelEx.WireList.Count; i++)
             {
-                isCompleted = false;
+                changed = false;
                 for (int w = 0; w < LevelEx.WireList.Count; w++)
                 {
-                    isCompleted = LevelEx.WireList[w].Frame() || isCompleted;
+                    changed = LevelEx.WireList[w].Frame() || changed;
                 }
-                if (!isCompleted)
+                if (!changed)
                 {
                     break;
                 }
@@ -447,22 +446,21 @@ public class LevelController : MonoBehaviour
 
     public void InitTile()
     {
-        for (int x = 0; x < 16; x++)
+        for (int row = 0; row < 16; row++)
         {
-            for (int y = 0; y < 12; y++)
+            for (int col = 0; col < 12; col++)
             {
-                // Columns 12 to 15 hold the inventory. Columns 0 to 11 hold the wires and fixed
-                // items of the grid.
-                if (x > 11)
+                // Rows 12 to 15 hold the inventory. Rows 0 to 11 hold the wires and fixed items of
+                // the grid.
+                if (row > 11)
                 {
-                    // The arguments are passed as (value, y, x), so the loader's "x" is the row
-                    // index and its "y" is the column index.
-                    if (Grid[x, y] > 0) LoadInventory(Grid[x, y], y, x);
+                    // The loaders take (value, x, y): x is the column and y the row.
+                    if (Grid[row, col] > 0) LoadInventory(Grid[row, col], col, row);
                 }
                 else
                 {
-                    if (Wire[x, y] > 0) LoadWire(Wire[x, y], y, x);
-                    if (Grid[x, y] > 0) LoadGrid(Grid[x, y], y, x);
+                    if (Wire[row, col] > 0) LoadWire(Wire[row, col], col, row);
+                    if (Grid[row, col] > 0) LoadGrid(Grid[row, col], col, row);
                 }
             }
         }

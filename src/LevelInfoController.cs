@@ -33,11 +33,11 @@ public class LevelInfoController : MonoBehaviour
         BonusInt = bonus;
         LevelTitle = ltitle;
         Ex.cLevel = LevelNum = lint;
-        string cllint = "Level" + lint;
-        TimeInt = PlayerPrefs.GetInt(cllint + "TimeKey", 0);
+        string levelKey = "Level" + lint;
+        TimeInt = PlayerPrefs.GetInt(levelKey + "TimeKey", 0);
         LevelMinInt = Mathf.FloorToInt(TimeInt / 60);
         LevelSecInt = Mathf.FloorToInt(TimeInt % 60);
-        int done = PlayerPrefs.GetInt(cllint + "DoneKey", 0);
+        int done = PlayerPrefs.GetInt(levelKey + "DoneKey", 0);
         if (done == 1)
         {
             LevelDone = true;
@@ -47,7 +47,7 @@ public class LevelInfoController : MonoBehaviour
             BonusInt = 0;
             LevelDone = false;
         }
-        LevelTimeScoreInt = PlayerPrefs.GetInt(cllint + "TimeScoreKey", 0);
+        LevelTimeScoreInt = PlayerPrefs.GetInt(levelKey + "TimeScoreKey", 0);
         ScoreInt = PlayerPrefs.GetInt("TotalScoreKey", 0);
         UpdateLevelInfo();
     }

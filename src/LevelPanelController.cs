@@ -85,8 +85,7 @@ public class LevelPanelController : MonoBehaviour
                 LevelBtnList.Add(lbc);
             }
         }
-        int num = Mathf.CeilToInt(Ex.cLevel / 20f);
-        SliderController.OnShowPage(num);
+        SliderController.OnShowPage(Mathf.CeilToInt(Ex.cLevel / 20f));
         isInit = true;
     }
 
@@ -119,7 +118,7 @@ public class LevelPanelController : MonoBehaviour
             return;
         }
         ToastPanel.transform.localScale = ToastPanel.transform.localScale + new Vector3(0, 0.1f, 0);
-        Invoke("ShowToast", 0.016666668f);
+        Invoke("ShowToast", 1f / 60f);
     }
 
     public void HideToast()
@@ -130,7 +129,7 @@ public class LevelPanelController : MonoBehaviour
             return;
         }
         ToastPanel.transform.localScale = ToastPanel.transform.localScale - new Vector3(0, 0.1f, 0);
-        Invoke("HideToast", 0.016666668f);
+        Invoke("HideToast", 1f / 60f);
     }
 
     public void StartPlay()

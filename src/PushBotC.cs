@@ -107,12 +107,12 @@ public class PushBotC : ItemBaseController
         }
     }
     /// <summary>
-    /// A pushing bot hit from another direction, unless the push is forced with isTrue, stops and
+    /// A pushing bot hit from another direction, unless the push is forced with isForced, stops and
     /// resets to idle instead of moving.
     /// </summary>
-    public override bool Thrust(int dir, bool isTrue=false)
+    public override bool Thrust(int dir, bool isForced=false)
     {
-        if (State == 2 &&dir != GetDirInt() && !isTrue)
+        if (State == 2 &&dir != GetDirInt() && !isForced)
         {
             Anim.SetInteger("State", 0);
             State = 0;

@@ -43,18 +43,18 @@ public class SpringC : ItemBaseController
     {
         bool fired = false;
         
-        Collider2D ccc =Physics2D.OverlapPoint(transform.position + Vector3.left * RayOffset,layerMask);
-        if(ccc != null)
+        Collider2D leftCollider =Physics2D.OverlapPoint(transform.position + Vector3.left * RayOffset,layerMask);
+        if(leftCollider != null)
         {
-            ItemBaseController ibc = ccc.GetComponent<ItemBaseController>();
+            ItemBaseController ibc = leftCollider.GetComponent<ItemBaseController>();
             // The right-hand check is written so that it runs even after the left one has fired,
             // since it is a side effect.
             fired = fired || ibc.Springed(1);
         }
-        Collider2D ccc2 = Physics2D.OverlapPoint(transform.position + Vector3.right * RayOffset,layerMask);
-        if (ccc2!=null)
+        Collider2D rightCollider = Physics2D.OverlapPoint(transform.position + Vector3.right * RayOffset,layerMask);
+        if (rightCollider!=null)
         {
-            ItemBaseController ibc = ccc2.GetComponent<ItemBaseController>();
+            ItemBaseController ibc = rightCollider.GetComponent<ItemBaseController>();
             fired = ibc.Springed(-1) || fired;
         }
 

@@ -56,7 +56,7 @@ public class TargetC : ItemBaseController
     /// <summary>
     /// The goal can never be pushed or pushed down.
     /// </summary>
-    public override bool Thrust(int dir,bool isTrue=false)
+    public override bool Thrust(int dir,bool isForced=false)
     {
         return false; 
     }

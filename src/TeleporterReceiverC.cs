@@ -23,8 +23,8 @@ public class TeleporterReceiverC : ItemBaseController
         }
         // The zero-distance box cast works as an overlap test of the cell above. Any hit on the
         // mask refuses the teleport, so nothing lands in an occupied cell.
-        RaycastHit2D raycastHit2D = Physics2D.BoxCast(transform.position + Vector3.up, new Vector2(0.98f, 0.98f), 0f, Vector2.up, 0f, layerMask);
-        if (raycastHit2D.collider != null)
+        RaycastHit2D hit = Physics2D.BoxCast(transform.position + Vector3.up, new Vector2(0.98f, 0.98f), 0f, Vector2.up, 0f, layerMask);
+        if (hit.collider != null)
         {
             return false;
         }

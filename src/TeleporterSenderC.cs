@@ -51,11 +51,11 @@ public class TeleporterSenderC : ItemBaseController
                 {
                     if (TRConnect != null)
                     {
-                        float num = Vector3.Distance(transform.position, LevelEx.TeleporterReceiverList[i].transform.position);
+                        float distance = Vector3.Distance(transform.position, LevelEx.TeleporterReceiverList[i].transform.position);
                         // Strict less-than keeps the earlier list entry when two distances tie.
-                        if (num < trDistance)
+                        if (distance < trDistance)
                         {
-                            trDistance = num;
+                            trDistance = distance;
                             TRConnect = LevelEx.TeleporterReceiverList[i];
                         }
                     }
@@ -135,18 +135,18 @@ public class TeleporterSenderC : ItemBaseController
 
     private bool CheckTarget()
     {
-        Vector3 vector = transform.position + Vector3.up;
-        Collider2D collider2D = Physics2D.OverlapPoint(vector, layerMask);
-        if (collider2D != null)
+        Vector3 above = transform.position + Vector3.up;
+        Collider2D collider = Physics2D.OverlapPoint(above, layerMask);
+        if (collider != null)
         {
             // The collider's pivot must lie within 0.1 to the right of and above the cell point,
             // so an object only counts once it sits on the cell.
-            if (new Rect(vector.x, vector.y, 0.1f, 0.1f).Contains(collider2D.transform.position))
+            if (new Rect(above.x, above.y, 0.1f, 0.1f).Contains(collider.transform.position))
             {
                 // These two clones can sit on the mask but are never sent.
-                if (collider2D.name != "MainPowerSupply(Clone)" && collider2D.name != "Target(Clone)")
+                if (collider.name != "MainPowerSupply(Clone)" && collider.name != "Target(Clone)")
                 {
-                    TargetObj = collider2D.gameObject;
+                    TargetObj = collider.gameObject;
                     return true;
                 }
             }
@@ -158,12 +158,12 @@ public class TeleporterSenderC : ItemBaseController
     private bool CheckBall()
     {
         // Only the first hit in the box counts, and only if it is named Ball(Clone).
-        RaycastHit2D raycastHit2D = Physics2D.BoxCast(transform.position + Vector3.up, new Vector2(0.98f, 0.98f), 0f, Vector2.up, 0f, 32768);
-        if (raycastHit2D.collider != null)
+        RaycastHit2D hit = Physics2D.BoxCast(transform.position + Vector3.up, new Vector2(0.98f, 0.98f), 0f, Vector2.up, 0f, 32768);
+        if (hit.collider != null)
         {
-            if (raycastHit2D.collider.name == "Ball(Clone)")
+            if (hit.collider.name == "Ball(Clone)")
             {
-                BallTargetObj = raycastHit2D.collider.gameObject;
+                BallTargetObj = hit.collider.gameObject;
                 return true;
             }
             return false;

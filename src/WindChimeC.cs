@@ -4,7 +4,7 @@ public class WindChimeC : ItemBaseController {
 	private ItemPrefabs itemPrefabs;
 	int musicInt;
 	bool Air = false;
-	int squareDist;
+	int airDistance;
 	int layerMask = mDrag + mGridTile + mBackground;
 
 	public override void AwakeInit() {
@@ -33,7 +33,7 @@ public class WindChimeC : ItemBaseController {
 					musicInt = 0;
 					State = 2;
 
-					Ex.AudioPlayer().Play("Windchimes", squareDist);
+					Ex.AudioPlayer().Play("Windchimes", airDistance);
 				} else {
 					State = 0;
 				}
@@ -71,9 +71,9 @@ public class WindChimeC : ItemBaseController {
 		}
 	}
 
-	public override void FeelTheAir(float num = 0) {
+	public override void FeelTheAir(float distance = 0) {
 		// The rounded value is passed to the chime sound when it starts.
-		squareDist = Mathf.RoundToInt(num);
+		airDistance = Mathf.RoundToInt(distance);
 		Air = true;
 	}
 

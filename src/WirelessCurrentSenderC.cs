@@ -51,7 +51,7 @@ public class WirelessCurrentSenderC : ItemBaseController {
 					go.transform.SetParent(transform.parent);
 					FlashC flash = go.GetComponent<FlashC>();
 
-					flash.GodIbc = WCReceiver;
+					flash.Receiver = WCReceiver;
 				} else {
 					counter++;
 				}

@@ -70,9 +70,9 @@ public class KettleFullOfWaterC : ItemBaseController {
 								// One water drop every 2 frames while powered and tilted.
 								if (steamInt == 2) {
 										Vector3 pos = new Vector3 (transform.position.x  + Direction.x * 0.15f, transform.position.y - 0.45f, transform.position.z);
-										GameObject ow = Instantiate (itemPrefabs.Water, pos, Quaternion.Euler (Vector3.zero));
-										ow.transform.SetParent (transform.parent);
-										ow.GetComponent<WaterC> ().GodObj = this.gameObject;
+										GameObject water = Instantiate (itemPrefabs.Water, pos, Quaternion.Euler (Vector3.zero));
+										water.transform.SetParent (transform.parent);
+										water.GetComponent<WaterC> ().GodObj = this.gameObject;
 										steamInt = 0;
 								}
 						} else {
@@ -123,10 +123,10 @@ public class KettleFullOfWaterC : ItemBaseController {
 								}
 								GameObject go = Instantiate (itemPrefabs.Steam, position, Quaternion.Euler (Vector3.zero));
 								go.transform.SetParent (transform.parent);
-								SteamC goc = go.GetComponent<SteamC> ();
-								goc.State = stateFlag;
-								goc.GodIbc = this;
-								goc.gdir = GetDirInt();
+								SteamC steam = go.GetComponent<SteamC> ();
+								steam.State = stateFlag;
+								steam.GodIbc = this;
+								steam.gdir = GetDirInt();
 								steamInt = 0;
 						}
 						// Cleared each frame so only heat that arrives before the next frame keeps

@@ -24,9 +24,9 @@ public class LaserDeviceC : ItemBaseController {
 		void addLine () {
 				// Segments are pooled and never destroyed; unused ones are hidden by a zero vertex
 				// count.
-				GameObject gameObject = Instantiate (Line, new Vector3 (-5, 5, -1), Quaternion.Euler (Vector3.zero));
-				LineRenderer lr = gameObject.GetComponent<LineRenderer> ();
-				gameObject.transform.parent = transform.parent;
+				GameObject lineObj = Instantiate (Line, new Vector3 (-5, 5, -1), Quaternion.Euler (Vector3.zero));
+				LineRenderer lr = lineObj.GetComponent<LineRenderer> ();
+				lineObj.transform.parent = transform.parent;
 				lr.sortingOrder = 8;
 				LineList.Add (lr);
 		}

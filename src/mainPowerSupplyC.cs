@@ -25,7 +25,7 @@ public class MainPowerSupplyC : ItemBaseController {
 						Ex.AudioPlayer ().Play ("PowerOff", 1);
 				}
 		}
-		public override bool Thrust (int dir, bool isTrue = false) {
+		public override bool Thrust (int dir, bool isForced = false) {
 				return false;
 		}
 		public override bool ThrustDown () {

@@ -90,9 +90,9 @@ public class MusicC : MonoBehaviour {
 		}
 		void CheckItem () {
 				if (State == 1) {
-						Collider2D co2 = Physics2D.OverlapPoint (transform.position, layerMask);
-						if (co2 != null) {
-								ItemBaseController other = co2.GetComponent<ItemBaseController> ();
+						Collider2D collider = Physics2D.OverlapPoint (transform.position, layerMask);
+						if (collider != null) {
+								ItemBaseController other = collider.GetComponent<ItemBaseController> ();
 								if (other != GodIbc) {
 										other.ListenMusic ();
 								}
@@ -100,9 +100,9 @@ public class MusicC : MonoBehaviour {
 				} else if (State == 2) {
 						// Checks at the station's row (realY), not the wobbling y, so the wobble
 						// does not change which items are hit.
-						Collider2D co2 = Physics2D.OverlapPoint (new Vector2 (transform.position.x, realY), layerMask);
-						if (co2 != null) {
-								ItemBaseController other = co2.GetComponent<ItemBaseController> ();
+						Collider2D collider = Physics2D.OverlapPoint (new Vector2 (transform.position.x, realY), layerMask);
+						if (collider != null) {
+								ItemBaseController other = collider.GetComponent<ItemBaseController> ();
 								if (other != GodIbc) {
 										// n is the whole-cell distance from the station, e.g. 3.4
 										// units gives 3.

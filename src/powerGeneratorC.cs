@@ -12,7 +12,7 @@ public class PowerGeneratorC : ItemBaseController {
 				Flag = (int)ItemFlag.PowerGenerator;
 		}
 
-		public override void FeelTheAir (float num = 0) {
+		public override void FeelTheAir (float distance = 0) {
 				isAir = true;
 		}
 
