@@ -565,15 +565,15 @@ public class LevelController : MonoBehaviour
             default:break;
         }
         if (wireObj == null) return;
-        GameObject InventoryObj = Instantiate(wireObj, Vector3.zero, Quaternion.Euler(Vector3.zero));
-        InventoryObj.transform.SetParent(this.transform);
-        InventoryObj.transform.position = vec;
+        GameObject WireInstance = Instantiate(wireObj, Vector3.zero, Quaternion.Euler(Vector3.zero));
+        WireInstance.transform.SetParent(this.transform);
+        WireInstance.transform.position = vec;
 
-        InventoryObj.transform.localScale = new Vector3(1, 1, 1);
+        WireInstance.transform.localScale = new Vector3(1, 1, 1);
 
 
       
-        WireC wireC = InventoryObj.GetComponent<WireC>();
+        WireC wireC = WireInstance.GetComponent<WireC>();
         wireC.SetRowCol(y, x);
         LevelEx.WireList.Add(wireC);
 

@@ -10,7 +10,7 @@ public class MusicC : MonoBehaviour {
 		private float realY;
 		private float angle;
 		private int alpha;
-		int ac = 8;
+		int alphaStep = 8;
 		bool isShow;
 		SpriteRenderer sr;
 		int layerMask = ItemBaseController.mGridTile + ItemBaseController.mDrag;
@@ -51,7 +51,7 @@ public class MusicC : MonoBehaviour {
 				}
 				if (State == 1) {
 						if (isShow) {
-								alpha += ac;
+								alpha += alphaStep;
 								SetAlpha (alpha);
 								// Fade step 8: alpha goes from 0 past 240 in 31 steps, then falls
 								// below 25 before destruction.
@@ -59,7 +59,7 @@ public class MusicC : MonoBehaviour {
 										isShow = false;
 								}
 						} else {
-								alpha -= ac;
+								alpha -= alphaStep;
 								SetAlpha (alpha);
 								if (alpha < 25) {
 										if (LevelEx.MusciList.Contains (gameObject)) {
